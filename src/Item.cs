@@ -33,7 +33,7 @@ namespace On
 			remove
 			{
 				// Removal looks the method up again with the same flags and types, and must be
-				// passed the same delegate instance that was added. A new lambda with the same
+				// passed a delegate equal to the one that was added. A new lambda with the same
 				// body is a different delegate and will not match.
 				HookEndpointManager.Remove<On.Item.hook_ResetValue>(typeof(global::Item).GetMethod("ResetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{

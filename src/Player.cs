@@ -27,8 +27,8 @@ namespace On
 			}
 			remove
 			{
-				// Removing a handler needs the same delegate instance that was added. A new lambda
-				// or method group conversion can yield a different instance, so keep a reference
+				// Removing a handler needs a delegate equal to the one that was added: the same
+				// method on the same target. A new lambda is a different method, so keep a reference
 				// to the handler you added and pass that here.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToCameraInPlayerSpace>(typeof(global::Player).GetMethod("ToCameraInPlayerSpace", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
 			}

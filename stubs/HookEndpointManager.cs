@@ -46,7 +46,7 @@ namespace MonoMod.RuntimeDetour.HookGen
 			{
 				if (!hooks.TryGetValue(method, out List<Delegate> chain))
 					return;
-				int index = chain.FindLastIndex(hook => ReferenceEquals(hook, hookDelegate));
+				int index = chain.FindLastIndex(hook => hook.Equals(hookDelegate));
 				if (index < 0)
 					return;
 				chain.RemoveAt(index);
@@ -93,7 +93,16 @@ namespace MonoMod.RuntimeDetour.HookGen
 				{
 					object[] args = method.IsStatic ? all : all.Skip(1).ToArray();
 					runOriginal = method;
-					object result = method.Invoke(method.IsStatic ? null : all[0], args);
+					object result;
+					try
+					{
+						result = method.Invoke(method.IsStatic ? null : all[0], args);
+					}
+					finally
+					{
+						// Cleared here too: a hook may have unpatched the method, so that no prefix ran.
+						runOriginal = null;
+					}
 					Array.Copy(args, 0, all, all.Length - args.Length, args.Length);
 					return result;
 				}

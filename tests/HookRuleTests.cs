@@ -79,7 +79,32 @@ namespace HookTests
 		}
 
 		[Fact]
-		public void RemovingAnotherDelegateInstanceLeavesTheHookInPlace()
+		public void AHookAddedAfterOneThatDetachedItselfRunsOnTheNextCall()
+		{
+			On.MUtility.hook_IntsToLong once = null;
+			once = (orig, high, low) =>
+			{
+				On.MUtility.IntsToLong -= once;
+				return orig(high, low) + 1;
+			};
+			On.MUtility.IntsToLong += once;
+			Assert.Equal(6L, MUtility.IntsToLong(0, 5));
+			On.MUtility.hook_IntsToLong hook = (orig, high, low) => orig(high, low) * 10;
+			On.MUtility.IntsToLong += hook;
+			try
+			{
+				Assert.Equal(50L, MUtility.IntsToLong(0, 5));
+			}
+			finally
+			{
+				On.MUtility.IntsToLong -= hook;
+			}
+		}
+
+		private long TimesTen(On.MUtility.orig_IntsToLong orig, int high, int low) => orig(high, low) * 10;
+
+		[Fact]
+		public void RemovingDetachesAnEqualDelegateAndNoOther()
 		{
 			On.MUtility.hook_IntsToLong hook = (orig, high, low) => orig(high, low) * 10;
 			On.MUtility.IntsToLong += hook;
@@ -92,6 +117,10 @@ namespace HookTests
 			{
 				On.MUtility.IntsToLong -= hook;
 			}
+			Assert.Equal(5L, MUtility.IntsToLong(0, 5));
+			// A method group given again makes a new delegate instance that is equal to the first.
+			On.MUtility.IntsToLong += TimesTen;
+			On.MUtility.IntsToLong -= TimesTen;
 			Assert.Equal(5L, MUtility.IntsToLong(0, 5));
 		}
 
